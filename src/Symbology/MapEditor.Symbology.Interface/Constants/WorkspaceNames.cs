@@ -1,0 +1,7 @@
+namespace LANNOLOR.Amelia.Symbology.Interface.Constants
+{
+    public class WorkspaceNames: LANNOLOR.Amelia.Infrastructure.Interface.Constants.WorkspaceNames
+    {
+    }
+    
+}
