@@ -1,0 +1,6 @@
+namespace LANNOLOR.Amelia.ProjectNodeData.Interface
+{
+    public interface IProjectData
+    {
+    }
+}
